@@ -98,7 +98,7 @@ namespace Transliterateur
                     chr = (int)hach[int.Parse(val.ToString())];
                 else
                     chr = val;
-                if (i == 0)
+                if (i == 1)
                 {                   
                     chrPaure = (Int32)chr;
                     s = s + ((char)chr).ToString();                   
@@ -145,7 +145,7 @@ namespace Transliterateur
                     chr = (int)hach[int.Parse(val.ToString())];
                 else
                     chr = val;
-                if (i == 0)
+                if (i == 1)
                 {                   
                     chrPaure = (Int32)chr;
                     s = s + ((char)chr).ToString();                    
@@ -329,7 +329,7 @@ namespace Transliterateur
 
             }
 
-            result.Trim();
+            result = result.Trim();
 
             // These act on the joined text, so they merge words. A word ending in ⵓ followed by
             // one starting with ⵓ or ⵉ loses the space and gains ⴻ, e.g. "ⵎⵓ ⵓⵔ" becomes "ⵎⵓⵓⴻⵔ".
