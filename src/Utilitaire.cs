@@ -64,21 +64,25 @@ namespace Transliterateur
                  FileStream fs = null;
                  string fileName = "";
                  fileName = Environment.GetFolderPath(Environment.SpecialFolder.Personal)+"\\ConvertisseurBraille\\xml\\tif_latin.xml";
-                 // The file must already exist (FileMode.Open). FileShare.ReadWrite lets it stay
-                 // open elsewhere for writing. A failure here is swallowed, and reading then goes
-                 // on with whatever the static reader holds.
-                 fs = new FileStream(fileName, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite);
+                 // The file must already exist (FileMode.Open); it is opened for reading only.
+                 // FileShare.ReadWrite lets it stay open elsewhere for writing. A failure here is
+                 // written to the console and the table comes back empty.
+                 fs = new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                  txtReader = new XmlTextReader(fs);             
                  // With no resolver, no external DTD or entity is fetched while reading.
                  txtReader.XmlResolver = null;
              }
-             catch { }
+             catch (Exception ex)
+             {
+                 Console.WriteLine("Une erreur est produite au cours de la lecture " + ex.Message);
+                 return hp;
+             }
 
              try
              {
-                 // The first exception ends the whole load, and the entries added before it are
-                 // kept. A duplicate name makes Hashtable.Add throw, and a missing or non-numeric
-                 // attribute makes int.Parse throw.
+                 // The first exception ends the whole load: it is written to the console, and the
+                 // entries added before it are kept. A duplicate name makes Hashtable.Add throw,
+                 // and a missing or non-numeric attribute makes int.Parse throw.
                  while (txtReader.Read())
                  {
                      XmlNodeType nType = txtReader.NodeType;
@@ -94,7 +98,11 @@ namespace Transliterateur
                      }   
                 }
              }
-             catch { }
+             catch (Exception ex)
+             {
+                 Console.WriteLine("Une erreur est produite au cours de la lecture " + ex.Message);
+             }
+             txtReader.Close();
              return hp;
          }
 
@@ -109,11 +117,15 @@ namespace Transliterateur
                  FileStream fs = null;
                  string fileName = "";
                  fileName = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\ConvertisseurBraille\\xml\\ar_tif.xml";
-                 fs = new FileStream(fileName, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite);
+                 fs = new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                  txtReader = new XmlTextReader(fs);
                  txtReader.XmlResolver = null;
              }
-             catch { }
+             catch (Exception ex)
+             {
+                 Console.WriteLine("Une erreur est produite au cours de la lecture " + ex.Message);
+                 return hp;
+             }
 
              try
              {
@@ -130,7 +142,11 @@ namespace Transliterateur
                      }
                  }
              }
-             catch { }
+             catch (Exception ex)
+             {
+                 Console.WriteLine("Une erreur est produite au cours de la lecture " + ex.Message);
+             }
+             txtReader.Close();
              return hp;
          }      
 
@@ -145,11 +161,15 @@ namespace Transliterateur
                  FileStream fs = null;
                  string fileName = "";
                  fileName = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\ConvertisseurBraille\\xml\\ar_tif_chafik.xml";
-                 fs = new FileStream(fileName, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite);
+                 fs = new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                  txtReader = new XmlTextReader(fs);
                  txtReader.XmlResolver = null;
              }
-             catch { }
+             catch (Exception ex)
+             {
+                 Console.WriteLine("Une erreur est produite au cours de la lecture " + ex.Message);
+                 return hp;
+             }
 
              try
              {
@@ -166,7 +186,11 @@ namespace Transliterateur
                      }
                  }
              }
-             catch { }
+             catch (Exception ex)
+             {
+                 Console.WriteLine("Une erreur est produite au cours de la lecture " + ex.Message);
+             }
+             txtReader.Close();
              return hp;
          }
 
@@ -181,11 +205,15 @@ namespace Transliterateur
                  FileStream fs = null;
                  string fileName = "";
                  fileName = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\ConvertisseurBraille\\xml\\ar_tif_propre.xml";
-                 fs = new FileStream(fileName, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite);
+                 fs = new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                  txtReader = new XmlTextReader(fs);
                  txtReader.XmlResolver = null;
              }
-             catch { }
+             catch (Exception ex)
+             {
+                 Console.WriteLine("Une erreur est produite au cours de la lecture " + ex.Message);
+                 return hp;
+             }
 
              try
              {
@@ -202,7 +230,11 @@ namespace Transliterateur
                      }
                  }
              }
-             catch { }
+             catch (Exception ex)
+             {
+                 Console.WriteLine("Une erreur est produite au cours de la lecture " + ex.Message);
+             }
+             txtReader.Close();
              return hp;
          }
 
@@ -218,11 +250,15 @@ namespace Transliterateur
                  FileStream fs = null;
                  string fileName = "";
                  fileName = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\ConvertisseurBraille\\xml\\tif_ar.xml";
-                 fs = new FileStream(fileName, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite);
+                 fs = new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                  txtReader = new XmlTextReader(fs);
                  txtReader.XmlResolver = null;
              }
-             catch { }
+             catch (Exception ex)
+             {
+                 Console.WriteLine("Une erreur est produite au cours de la lecture " + ex.Message);
+                 return hp;
+             }
 
              try
              {
@@ -239,7 +275,11 @@ namespace Transliterateur
                      }
                  }
              }
-             catch { }
+             catch (Exception ex)
+             {
+                 Console.WriteLine("Une erreur est produite au cours de la lecture " + ex.Message);
+             }
+             txtReader.Close();
              return hp;
          }
 
@@ -254,11 +294,15 @@ namespace Transliterateur
                  FileStream fs = null;
                  string fileName = "";
                  fileName = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\ConvertisseurBraille\\xml\\latin_tif.xml";
-                 fs = new FileStream(fileName, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite);
+                 fs = new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                  txtReader = new XmlTextReader(fs);
                  txtReader.XmlResolver = null;
              }
-             catch { }
+             catch (Exception ex)
+             {
+                 Console.WriteLine("Une erreur est produite au cours de la lecture " + ex.Message);
+                 return hp;
+             }
 
              try
              {
@@ -275,7 +319,11 @@ namespace Transliterateur
                      }
                  }
              }
-             catch { }
+             catch (Exception ex)
+             {
+                 Console.WriteLine("Une erreur est produite au cours de la lecture " + ex.Message);
+             }
+             txtReader.Close();
              return hp;
          }
 
@@ -290,11 +338,15 @@ namespace Transliterateur
                  FileStream fs = null;
                  string fileName = "";
                  fileName = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\ConvertisseurBraille\\xml\\brail_tif.xml";
-                 fs = new FileStream(fileName, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite);
+                 fs = new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                  txtReader = new XmlTextReader(fs);
                  txtReader.XmlResolver = null;
              }
-             catch { }
+             catch (Exception ex)
+             {
+                 Console.WriteLine("Une erreur est produite au cours de la lecture " + ex.Message);
+                 return hp;
+             }
 
              try
              {
@@ -311,7 +363,11 @@ namespace Transliterateur
                      }
                  }
              }
-             catch { }
+             catch (Exception ex)
+             {
+                 Console.WriteLine("Une erreur est produite au cours de la lecture " + ex.Message);
+             }
+             txtReader.Close();
              return hp;
          }
 
@@ -327,11 +383,15 @@ namespace Transliterateur
                  FileStream fs = null;
                  string fileName = "";
                  fileName = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\ConvertisseurBraille\\xml\\brail_tif.xml";
-                 fs = new FileStream(fileName, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite);
+                 fs = new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                  txtReader = new XmlTextReader(fs);
                  txtReader.XmlResolver = null;
              }
-             catch { }
+             catch (Exception ex)
+             {
+                 Console.WriteLine("Une erreur est produite au cours de la lecture " + ex.Message);
+                 return hp;
+             }
 
              try
              {
@@ -348,7 +408,11 @@ namespace Transliterateur
                      }
                  }
              }
-             catch { }
+             catch (Exception ex)
+             {
+                 Console.WriteLine("Une erreur est produite au cours de la lecture " + ex.Message);
+             }
+             txtReader.Close();
              return hp;
          } 
 
@@ -363,11 +427,15 @@ namespace Transliterateur
                  FileStream fs = null;
                  string fileName = "";
                  fileName = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\ConvertisseurBraille\\xml\\latin_tif_strommer.xml";
-                 fs = new FileStream(fileName, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite);
+                 fs = new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                  txtReader = new XmlTextReader(fs);
                  txtReader.XmlResolver = null;
              }
-             catch { }
+             catch (Exception ex)
+             {
+                 Console.WriteLine("Une erreur est produite au cours de la lecture " + ex.Message);
+                 return hp;
+             }
 
              try
              {
@@ -384,7 +452,11 @@ namespace Transliterateur
                      }
                  }
              }
-             catch { }
+             catch (Exception ex)
+             {
+                 Console.WriteLine("Une erreur est produite au cours de la lecture " + ex.Message);
+             }
+             txtReader.Close();
              return hp;
          }
 
@@ -398,11 +470,15 @@ namespace Transliterateur
                  fileName = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\ConvertisseurBraille\\xml\\latin_tif_propre.xml";
                  // OpenOrCreate creates an empty file when none exists, so this table starts out
                  // empty instead of failing to open.
-                 fs = new FileStream(fileName, FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.ReadWrite);
+                 fs = new FileStream(fileName, FileMode.OpenOrCreate, FileAccess.Read, FileShare.ReadWrite);
                  txtReader = new XmlTextReader(fs);
                  txtReader.XmlResolver = null;
              }
-             catch { }
+             catch (Exception ex)
+             {
+                 Console.WriteLine("Une erreur est produite au cours de la lecture " + ex.Message);
+                 return hp;
+             }
 
              try
              {
@@ -418,11 +494,12 @@ namespace Transliterateur
                          }
                      }
                  }
-                 // Only this loader closes its reader, and only when the loop ends without an
-                 // exception.
-                 txtReader.Close();
              }
-             catch { }
+             catch (Exception ex)
+             {
+                 Console.WriteLine("Une erreur est produite au cours de la lecture " + ex.Message);
+             }
+             txtReader.Close();
              return hp;
          }
 

@@ -41,18 +41,29 @@ namespace Transliterateur.Tests
         }
 
         [Fact]
-        public void SansFichierLaGrilleNaQueSesEntetes()
+        public void SansFichierLaGrilleNaQueSesEntetesEtLErreurEstEcrite()
         {
+            // Un chargement arrêté par une entrée fautive ne laisse rien à lire au suivant.
+            UtilitaireTests.AvecFichier("ar_tif.xml", "<table><ar_tif name=\"x\" value=\"1\" /><ar_tif name=\"1576\" value=\"11569\" /></table>", () =>
             UtilitaireTests.AvecFichier("ar_tif_propre.xml", null, () =>
             {
-                using (var t = new Table())
+                new Utilitaire().getTifinaghe_from_arabe();
+                var sortie = new StringWriter();
+                var console = Console.Out;
+                Console.SetOut(sortie);
+                try
                 {
-                    t.Show();
-                    var grille = (DataGridView)t.Controls["grid_type"];
-                    Assert.Equal(2, grille.Columns.Count);
-                    Assert.Single(grille.Rows);
+                    using (var t = new Table())
+                    {
+                        t.Show();
+                        var grille = (DataGridView)t.Controls["grid_type"];
+                        Assert.Equal(2, grille.Columns.Count);
+                        Assert.Single(grille.Rows);
+                    }
                 }
-            });
+                finally { Console.SetOut(console); }
+                Assert.Contains("ar_tif_propre.xml", sortie.ToString());
+            }));
         }
 
         [Fact]
