@@ -9,7 +9,7 @@ namespace Transliterateur
     partial class Table : Form
     {
         private IContainer components = null;
-        private Hashtable hach_francais_from_tifinaghe = new Hashtable();
+        private Hashtable hach_tifinaghe_from_arabe = new Hashtable();
 
         public Table()
         {
@@ -18,8 +18,8 @@ namespace Transliterateur
             DataTable tb = new DataTable();
             // An empty table from the loader leaves the grid with its two column headers and no
             // rows.
-            hach_francais_from_tifinaghe = u.getTifinaghe_from_arabe_propre();
-            IDictionaryEnumerator enumerite = hach_francais_from_tifinaghe.GetEnumerator();
+            hach_tifinaghe_from_arabe = u.getTifinaghe_from_arabe_propre();
+            IDictionaryEnumerator enumerite = hach_tifinaghe_from_arabe.GetEnumerator();
             DataRow drow = null;
             tb.Columns.Add("Arabe", typeof(string));
             tb.Columns.Add("Tifinaghe", typeof(string));
@@ -29,13 +29,13 @@ namespace Transliterateur
             // of the XML file.
             while (enumerite.MoveNext())
             {             
-                // Keys and values are int code points; parsing their text and casting to char
-                // gives one-character strings, e.g. 97 becomes "a".
-                string val_1 = ((char)int.Parse(enumerite.Key.ToString())).ToString();
-                string val_2 = ((char)int.Parse(enumerite.Value.ToString())).ToString();
+                // Keys and values are boxed int code points; casting them to char gives
+                // one-character strings, e.g. 97 becomes "a".
+                string val_1 = ((char)(int)enumerite.Key).ToString();
+                string val_2 = ((char)(int)enumerite.Value).ToString();
                 drow = tb.NewRow(); //create a new row
-                drow[0] = val_1.ToString(); // Le premier colonne
-                drow[1] = val_2.ToString();
+                drow[0] = val_1; // Le premier colonne
+                drow[1] = val_2;
                 tb.Rows.Add(drow); // add row in datatable           
             }
             grid_type.DataSource = tb;//Bind to datagridview
