@@ -25,12 +25,12 @@ namespace Transliterateur
             for (i = 0; i < text.Length; i++)
             {
                 // A surrogate pair is looked up as two separate units.
-                int val = System.Convert.ToInt32(System.Convert.ToChar(text.Substring(i, 1)));
+                int val = text[i];
                 int chr;
                 // Keys must be boxed ints to match, and the cast requires the stored values to be
                 // ints as well.
-                if (hach.ContainsKey((int)val))
-                    chr = (int)hach[int.Parse(val.ToString())]; 
+                if (hach.ContainsKey(val))
+                    chr = (int)hach[val]; 
                 else
                     chr = val;
                 s = s + ((char)chr).ToString();
@@ -40,20 +40,18 @@ namespace Transliterateur
         
         public String mappeur_to_arab(String text, Hashtable hach)//Arabe en utilisant la methode mappage 
         {
-            int i, count = 0;
-            Int32 chrPaure = 0, chrNext = 0;           
+            int i;
             string s = "";       
             for (i = 1; i < text.Length+1; i++)
             {
-                int val = System.Convert.ToInt32(System.Convert.ToChar(text.Substring(i - 1, 1)));
+                int val = text[i - 1];
                 int chr;
-                if (hach.ContainsKey((int)val))
-                    chr = (int)hach[int.Parse(val.ToString())];
+                if (hach.ContainsKey(val))
+                    chr = (int)hach[val];
                 else
                     chr = val;
                 if (i == 0)
                 {                 
-                    chrPaure = (Int32)chr;
                     s = s + ((char)chr).ToString();                    
                 }              
                 else
@@ -74,10 +72,10 @@ namespace Transliterateur
             string s = "";
             for (i = 1; i < text.Length+1; i++)
             {
-                int val = System.Convert.ToInt32(System.Convert.ToChar(text.Substring(i - 1, 1)));
+                int val = text[i - 1];
                 int chr;
-                if (hach.ContainsKey((int)val))
-                    chr = (int)hach[int.Parse(val.ToString())];
+                if (hach.ContainsKey(val))
+                    chr = (int)hach[val];
                 else
                     chr = val;
                 s = s + ((char)chr).ToString();
@@ -87,20 +85,20 @@ namespace Transliterateur
 
         public String mappeur_to_tifinaghe_from_arab(String text, Hashtable hach)//Pour le franscriptage en mode :  Parfait
         {
-            int i, count = 0;
-            Int32 chrPaure = 0, chrNext = 0;
+            int i;
+            Int32 chrPaure = 0;
             string s = "";
             for (i = 1; i < text.Length + 1; i++)
             {
-                int val = System.Convert.ToInt32(System.Convert.ToChar(text.Substring(i - 1, 1)));
+                int val = text[i - 1];
                 int chr;
-                if (hach.ContainsKey((int)val))
-                    chr = (int)hach[int.Parse(val.ToString())];
+                if (hach.ContainsKey(val))
+                    chr = (int)hach[val];
                 else
                     chr = val;
                 if (i == 1)
                 {                   
-                    chrPaure = (Int32)chr;
+                    chrPaure = chr;
                     s = s + ((char)chr).ToString();                   
                 }
                 else
@@ -118,7 +116,7 @@ namespace Transliterateur
                         s = s + ((char)chr).ToString(); 
                         
                     }
-                    chrPaure = (Int32)chr;
+                    chrPaure = chr;
                    
                    
                 }
@@ -134,20 +132,20 @@ namespace Transliterateur
         /// </summary>
         public String mappeur_to_tifinaghe_from_arab_chafik(String text, Hashtable hach)//Pour le franscriptage en mode : Chafik ()
         {
-            int i, count = 0;
-            Int32 chrPaure = 0, chrNext = 0;
+            int i;
+            Int32 chrPaure = 0;
             string s = "";           
             for (i = 1; i < text.Length + 1; i++)
             {
-                int val = System.Convert.ToInt32(System.Convert.ToChar(text.Substring(i - 1, 1)));
+                int val = text[i - 1];
                 int chr;
-                if (hach.ContainsKey((int)val))
-                    chr = (int)hach[int.Parse(val.ToString())];
+                if (hach.ContainsKey(val))
+                    chr = (int)hach[val];
                 else
                     chr = val;
                 if (i == 1)
                 {                   
-                    chrPaure = (Int32)chr;
+                    chrPaure = chr;
                     s = s + ((char)chr).ToString();                    
                 }
                 else
@@ -160,7 +158,7 @@ namespace Transliterateur
                     {
                         s = s  + ((char)chr).ToString();                         
                     }
-                    chrPaure = (Int32)chr;
+                    chrPaure = chr;
                 }
                 
                 
@@ -180,8 +178,8 @@ namespace Transliterateur
                 // table needs only lowercase keys.
                 int val = System.Convert.ToInt32(System.Convert.ToChar(text.Substring(i - 1, 1).ToLower()));
                 int chr;
-                if (hach.ContainsKey((int)val))
-                    chr = (int)hach[int.Parse(val.ToString())];
+                if (hach.ContainsKey(val))
+                    chr = (int)hach[val];
                 else
                     chr = val;
                 s = s + ((char)chr).ToString();
@@ -230,7 +228,6 @@ namespace Transliterateur
                     // e.g. ⵎⵎⵎ becomes ⵎⵎⴻⵎ. After an insert the shifted letter is compared with
                     // itself and counted again.
                     int w = 1;
-                    int tr = 0;
                     char l_c = ' ';
                     // mot.Length is re-read on each pass, so inserted characters are scanned too.
                     for (int a = 0; a < mot.Length; a++)
@@ -252,9 +249,7 @@ namespace Transliterateur
                                 else
                                 {
                                     w = 0;
-                                    tr = a;
-                                    string t = "ⴻ";
-                                    mot = mot.Insert(tr, t);                                    
+                                    mot = mot.Insert(a, "ⴻ");                                    
                                 }
                             }
                             l_c = c;                          
@@ -280,7 +275,6 @@ namespace Transliterateur
 
                 if (mot.Length > 1)
                 {
-                    int count = 0;
                     // These replacements keep the word's length, so the indices stay valid. The
                     // bound Length-1 guarantees mot[a+1] exists.
                     for (int a = 0; a < mot.Length - 1; a++)
@@ -288,9 +282,7 @@ namespace Transliterateur
                         string c = mot[a].ToString();
                         if (c.Equals("ⵉ"))
                         {
-                            count = a;
-                            count++;
-                            string next = mot[count].ToString();
+                            string next = mot[a + 1].ToString();
                             if (list.Contains(next))
                             {
                                 string remplace = c + next;
@@ -307,9 +299,7 @@ namespace Transliterateur
                         }
                         if (c.Equals("ⵓ"))
                         {
-                            count = a;
-                            count++;
-                            string next = mot[count].ToString();
+                            string next = mot[a + 1].ToString();
                             if (list.Contains(next))
                             {
                                 string remplace = c + next;
