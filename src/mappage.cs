@@ -86,7 +86,7 @@ namespace Transliterateur
         public String mappeur_to_tifinaghe_from_arab(String text, Hashtable hach)//Pour le franscriptage en mode :  Parfait
         {
             int i;
-            Int32 chrPaure = 0;
+            Int32 chrPrecedent = 0;
             string s = "";
             for (i = 1; i < text.Length + 1; i++)
             {
@@ -98,25 +98,25 @@ namespace Transliterateur
                     chr = val;
                 if (i == 1)
                 {                   
-                    chrPaure = chr;
+                    chrPrecedent = chr;
                     s = s + ((char)chr).ToString();                   
                 }
                 else
                 {
                     // The test is on the mapped code, so the table must map to 1617 or leave 1617
-                    // unmapped. Example: mapped 11570 then 1617 writes 11570 twice. chrPaure
+                    // unmapped. Example: mapped 11570 then 1617 writes 11570 twice. chrPrecedent
                     // becomes 1617 afterwards, so a second 1617 in a row writes 1617 itself.
                     if (chr == 1617)//à chaque fois que on rencontre ce code on remplace le caractère par le précédent
                     {
                        
-                        s = s + ((char)chrPaure).ToString();
+                        s = s + ((char)chrPrecedent).ToString();
                     }                    
                     else
                     {
                         s = s + ((char)chr).ToString(); 
                         
                     }
-                    chrPaure = chr;
+                    chrPrecedent = chr;
                    
                    
                 }
@@ -133,7 +133,7 @@ namespace Transliterateur
         public String mappeur_to_tifinaghe_from_arab_chafik(String text, Hashtable hach)//Pour le franscriptage en mode : Chafik ()
         {
             int i;
-            Int32 chrPaure = 0;
+            Int32 chrPrecedent = 0;
             string s = "";           
             for (i = 1; i < text.Length + 1; i++)
             {
@@ -145,20 +145,20 @@ namespace Transliterateur
                     chr = val;
                 if (i == 1)
                 {                   
-                    chrPaure = chr;
+                    chrPrecedent = chr;
                     s = s + ((char)chr).ToString();                    
                 }
                 else
                 {
                     if (chr == 1617)
                     {                        
-                        s = s + ((char)chrPaure).ToString();
+                        s = s + ((char)chrPrecedent).ToString();
                     }
                     else
                     {
                         s = s  + ((char)chr).ToString();                         
                     }
-                    chrPaure = chr;
+                    chrPrecedent = chr;
                 }
                 
                 
